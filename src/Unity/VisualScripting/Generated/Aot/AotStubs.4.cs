@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operator and invoker references inside them would go too.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each script name gets three stubs: the implicit bool conversion, ==, and !=. The bodies
