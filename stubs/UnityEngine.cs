@@ -201,8 +201,9 @@ namespace UnityEngine
     /// </summary>
     public static class Engine
     {
-        private static readonly List<(float due, MonoBehaviour target, string methodName)> s_invokes = new List<(float, MonoBehaviour, string)>();
-        private static float s_time;
+        private static readonly List<(double due, MonoBehaviour target, string methodName)> s_invokes = new List<(double, MonoBehaviour, string)>();
+        // Kept in double, so that a sum of float steps is exact and an Invoke falls due on time.
+        private static double s_time;
 
         internal static void Schedule(MonoBehaviour target, string methodName, float delay) => s_invokes.Add((s_time + delay, target, methodName));
 
