@@ -61,8 +61,6 @@ namespace UnityEngine
 
         public bool activeSelf { get; private set; } = true;
 
-        internal IReadOnlyList<Component> components => m_components;
-
         public void SetActive(bool value) => activeSelf = value;
 
         public bool CompareTag(string tag) => this.tag == tag;
@@ -80,7 +78,6 @@ namespace UnityEngine
             }
             var component = (Component)Activator.CreateInstance(type, true);
             component.gameObject = this;
-            component.name = name;
             m_components.Add(component);
             return component;
         }
