@@ -23,8 +23,8 @@ namespace UnityEngine
         public override int GetHashCode() => base.GetHashCode();
 
         // Calls the instance method of that name, public or not and declared on the type or a
-        // base, whose parameters fit the arguments; false when there is none.
-        internal static bool CallMethod(object target, string methodName, params object[] args)
+        // base, whose parameters fit the arguments; nothing when there is none.
+        internal static void CallMethod(object target, string methodName, params object[] args)
         {
             for (Type type = target.GetType(); type != null; type = type.BaseType)
             {
@@ -35,11 +35,10 @@ namespace UnityEngine
                         && parameters.Zip(args, (p, a) => a == null || p.ParameterType.IsInstanceOfType(a)).All(fits => fits))
                     {
                         method.Invoke(target, args);
-                        return true;
+                        return;
                     }
                 }
             }
-            return false;
         }
     }
 
