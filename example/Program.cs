@@ -51,6 +51,8 @@ Console.WriteLine($"Hand enters the welcome trigger: Del active {welcome.Del.act
 
 door.gameObject.SendMessage("OnTriggerEnter", hand);
 Console.WriteLine($"Hand enters the door: loaded scenes {string.Join(", ", SceneManager.loadedSceneNames)}");
+door.gameObject.SendMessage("OnTriggerEnter", hand);
+Console.WriteLine($"Hand enters the door again: loaded scenes {string.Join(", ", SceneManager.loadedSceneNames)}");
 
 teleport.gameObject.SendMessage("OnTriggerEnter", body);
 Console.WriteLine($"Body enters the teleport: player at {player.transform.position}; {Active(path)}; {Active(unHide)}; {Active(hide)}");

@@ -5,9 +5,9 @@ public class sntest : MonoBehaviour
 {
     void OnTriggerEnter(Collider other)
     {
-        if (other.transform.tag == "HandTag")
+        if (other.transform.tag == "HandTag" && !SceneManager.GetSceneByName("basemap").isLoaded)
         {
-            // Additive mode keeps the current scene loaded and adds basemap alongside it.
+            // Additive mode keeps the current scene loaded and adds basemap alongside it, once.
             SceneManager.LoadScene("basemap", LoadSceneMode.Additive);
         }
     }

@@ -10,12 +10,20 @@ namespace UnityEngine.SceneManagement
         Additive,
     }
 
+    public struct Scene
+    {
+        public bool isLoaded { get; internal set; }
+    }
+
     public static class SceneManager
     {
         private static readonly List<string> s_loaded = new List<string>();
 
         /// <summary>The names of the loaded scenes, in the order they were loaded.</summary>
         public static IReadOnlyList<string> loadedSceneNames => s_loaded;
+
+        /// <summary>The loaded scene of that name; a scene that is not loaded when there is none.</summary>
+        public static Scene GetSceneByName(string name) => new Scene { isLoaded = s_loaded.Contains(name) };
 
         public static void LoadScene(string sceneName, LoadSceneMode mode)
         {

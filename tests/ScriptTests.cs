@@ -90,6 +90,18 @@ public class SntestTests
 
         Assert.Equal(loaded, SceneManager.loadedSceneNames);
     }
+
+    [Fact]
+    public void HandEnteringAgainLoadsBasemapOnlyOnce()
+    {
+        SceneManager.LoadScene("Level", LoadSceneMode.Single);
+        var door = new GameObject("Door").AddComponent<sntest>();
+
+        door.gameObject.SendMessage("OnTriggerEnter", Scene.NewCollider("HandTag"));
+        door.gameObject.SendMessage("OnTriggerEnter", Scene.NewCollider("HandTag"));
+
+        Assert.Equal(new[] { "Level", "basemap" }, SceneManager.loadedSceneNames);
+    }
 }
 
 public class WelcomeTests
