@@ -2,27 +2,6 @@
 // so that the stubs compile.
 namespace UnityEngine
 {
-    public class AnchoredJoint2D : Component { }
-    public class AreaEffector2D : Component { }
-    public class BuoyancyEffector2D : Component { }
-    public class ConstantForce2D : Component { }
-    public class DistanceJoint2D : Component { }
-    public class Effector2D : Component { }
-    public class FixedJoint2D : Component { }
-    public class FrictionJoint2D : Component { }
-    public class HingeJoint2D : Component { }
-    public class PhysicsMaterial2D : Object { }
-    public class PhysicsUpdateBehaviour2D : Component { }
-    public class PlatformEffector2D : Component { }
-    public class PointEffector2D : Component { }
-    public class RelativeJoint2D : Component { }
-    public class SliderJoint2D : Component { }
-    public class SpringJoint2D : Component { }
-    public class SpriteMask : Component { }
-    public class SurfaceEffector2D : Component { }
-    public class TargetJoint2D : Component { }
-    public class WheelJoint2D : Component { }
-
     public struct RaycastHit2D
     {
         public Collider collider;
