@@ -29,10 +29,10 @@ namespace Unity.VisualScripting.Generated.Aot {
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The operator is static and has no instance, so the target is null. The single
             // argument is the value to convert.
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
+            invoker.Invoke(null, param0);
             // This is a second call shape with no arguments after the target. Referencing both
             // overloads keeps compiled code for whichever one the invoker is reached through.
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality and inequality get separate stubs because op_Equality and op_Inequality are
@@ -52,10 +52,10 @@ namespace Unity.VisualScripting.Generated.Aot {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null for the static operator. Arguments follow declaration order, with
             // the left operand first.
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
+            invoker.Invoke(null, param0, param1);
             // As in the conversion stubs, the overload that takes no arguments after the target is
             // referenced too.
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_BetterToggle_op_Inequality() {
@@ -66,16 +66,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The arguments are the same pair as in the equality stub; only the operator name in
             // the method name tells the two apart.
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_ChangePOV_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_ChangePOV_op_Equality() {
@@ -83,8 +83,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_ChangePOV_op_Inequality() {
@@ -92,16 +92,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_CharacterInstantiation_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_CharacterInstantiation_op_Equality() {
@@ -109,8 +109,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_CharacterInstantiation_op_Inequality() {
@@ -118,8 +118,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Editor-named types get the same stubs. The body refers only to UnityEngine.Object, so it
@@ -130,8 +130,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_CharacterInstantiationEditor_op_Equality() {
@@ -139,8 +139,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_CharacterInstantiationEditor_op_Inequality() {
@@ -148,16 +148,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_FirstPersonController_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_FirstPersonController_op_Equality() {
@@ -165,8 +165,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_FirstPersonController_op_Inequality() {
@@ -174,16 +174,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_Highlighter_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_Highlighter_op_Equality() {
@@ -191,8 +191,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_Highlighter_op_Inequality() {
@@ -200,16 +200,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_OrthographicController_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_OrthographicController_op_Equality() {
@@ -217,8 +217,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_OrthographicController_op_Inequality() {
@@ -226,16 +226,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_ThirdPersonController_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_ThirdPersonController_op_Equality() {
@@ -243,8 +243,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_ThirdPersonController_op_Inequality() {
@@ -252,16 +252,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_VoiceDemoUI_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_VoiceDemoUI_op_Equality() {
@@ -269,8 +269,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void ExitGames_Demos_DemoPunVoice_VoiceDemoUI_op_Inequality() {
@@ -278,8 +278,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The game's own components follow the same three-operator pattern. Method names join
@@ -293,8 +293,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_PhotonVRManager_op_Equality() {
@@ -302,8 +302,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_PhotonVRManager_op_Inequality() {
@@ -311,16 +311,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_PhotonVRManagerGUI_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_PhotonVRManagerGUI_op_Equality() {
@@ -328,8 +328,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_PhotonVRManagerGUI_op_Inequality() {
@@ -337,8 +337,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Types under the Testing namespace are stubbed exactly like the rest. Nothing in the body
@@ -349,8 +349,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRColourChanger_op_Equality() {
@@ -358,8 +358,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRColourChanger_op_Inequality() {
@@ -367,16 +367,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRColourChangerGUI_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRColourChangerGUI_op_Equality() {
@@ -384,8 +384,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRColourChangerGUI_op_Inequality() {
@@ -393,16 +393,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRCosmeticsChanger_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRCosmeticsChanger_op_Equality() {
@@ -410,8 +410,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRCosmeticsChanger_op_Inequality() {
@@ -419,16 +419,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRCosmeticsChangerGUI_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRCosmeticsChangerGUI_op_Equality() {
@@ -436,8 +436,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Testing_PhotonVRCosmeticsChangerGUI_op_Inequality() {
@@ -445,8 +445,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The value saver's operators are again the inherited UnityEngine.Object ones, so the body
@@ -457,8 +457,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Saving_PhotonVRValueSaver_op_Equality() {
@@ -466,8 +466,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Saving_PhotonVRValueSaver_op_Inequality() {
@@ -475,16 +475,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Player_PhotonVRPlayer_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Player_PhotonVRPlayer_op_Equality() {
@@ -492,8 +492,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Player_PhotonVRPlayer_op_Inequality() {
@@ -501,16 +501,16 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Player_PhotonVRPlayerName_op_Implicit() {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Player_PhotonVRPlayerName_op_Equality() {
@@ -518,8 +518,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 == param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void Photon_VR_Player_PhotonVRPlayerName_op_Inequality() {
@@ -527,8 +527,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param1 = null;
             _ = param0 != param1;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0, param1);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0, param1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This stub covers the bool conversion only, with the same body as the other conversion
@@ -539,8 +539,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object param0 = null;
             _ = (bool)param0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            _ = ((InvokerBase)invoker).Invoke(null, param0);
-            _ = ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, param0);
+            invoker.Invoke(null);
         }
     }
 }
