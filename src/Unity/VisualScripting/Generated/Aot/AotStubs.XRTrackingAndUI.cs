@@ -26,10 +26,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// default(UnityEngine.Object) is null. The values never matter here, because only the
 			// types the body names reach the compiled output.
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			// This cast is what references Unity's implicit bool operator. RESULT is never read,
-			// but removing the cast removes the reference. With the null argument the result is
+			// The conversion to bool is what references Unity's implicit operator. result is never
+			// read, but removing it removes the reference. With the null argument the result is
 			// false, since the operator reports false for null or destroyed objects.
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			// Naming the closed type StaticFunctionInvoker<UnityEngine.Object, System.Boolean>
 			// makes the AOT compiler emit it, because these platforms cannot build generic
 			// instantiations at run time. Keep the type arguments exactly as in the operator's
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// which a destroyed object equals null. Casting either side to object would bind to
 			// plain reference comparison and leave this overload unreferenced. With two nulls the
 			// result is true.
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			// Three type arguments match the two operands and the result. This closed type is
 			// distinct from the two-argument one in the truth-test stub and needs its own
 			// reference.
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
 			// != is a separate operator method from ==, so it needs its own reference even though
 			// its result is the negation. With two nulls the result is false.
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			// This is the same closed type as in the equality stub. Naming it again keeps each
 			// stub complete on its own.
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Experimental_XR_Interaction_BasePoseProvider_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -401,21 +401,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Stubs for ContentSizeFitter. The methods return void and discard RESULT, because only
+		/// Stubs for ContentSizeFitter. The methods return void and discard result, because only
 		/// their compiled bodies matter, not any value they produce.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -518,13 +518,13 @@ namespace Unity.VisualScripting.Generated.Aot
 
 		/// <summary>
 		/// Stubs for HorizontalOrVerticalLayoutGroup. They follow the same shape as every group
-		/// above: one cast, one comparison or truth test, one invoker, and two Invoke calls.
+		/// above: one comparison or truth test, one invoker, and two Invoke calls.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -583,21 +583,21 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
-		/// Stubs for LayoutGroup. The local names o2Arg0, o2Arg1 and RESULT have no effect outside
+		/// Stubs for LayoutGroup. The local names o2Arg0, o2Arg1 and result have no effect outside
 		/// the method and can differ between stubs.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit() 
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)o2Arg0;
+			System.Boolean result = o2Arg0;
 			StaticFunctionInvoker<UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0);
 			_staticFunctionInvoker.Invoke(null);
@@ -716,7 +716,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 == o2Arg1);
+			System.Boolean result = o2Arg0 == o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object o2Arg0 = default(UnityEngine.Object);
 			UnityEngine.Object o2Arg1 = default(UnityEngine.Object);
-			System.Boolean RESULT = (System.Boolean)(o2Arg0 != o2Arg1);
+			System.Boolean result = o2Arg0 != o2Arg1;
 			StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> _staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);
 			_staticFunctionInvoker.Invoke(null,o2Arg0,o2Arg1);
 			_staticFunctionInvoker.Invoke(null);
