@@ -74,10 +74,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				// The cast calls UnityEngine.Object's conversion to bool, which is false for null
+				// This calls UnityEngine.Object's conversion to bool, which is false for null
 				// and for destroyed objects and true otherwise. This is the truth test a graph
 				// relies on when it checks whether a component still exists.
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				// This invoker has one parameter type plus the bool return, matching
 				// op_Implicit(Object). That is a different generic arity from the two-operand
 				// comparison invokers, so the truth test needs its own stub even for a type that
@@ -124,7 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 				// RaycastHit2D is a struct with its own conversion to bool, so this stub binds to
 				// an operator declared on the hit type itself rather than on UnityEngine.Object.
 				// The conversion reports whether the hit found a collider; a default hit has none,
-				// so it converts to false. The bool is discarded, and the cast exists only so the
+				// so it converts to false. The bool is discarded; the conversion exists only so the
 				// operator method is referenced.
-				bool unityEngine_Object = (bool)unityEngine_RaycastHit2D_0;
+				bool b = unityEngine_RaycastHit2D_0;
 				// This invoker is closed over a value type, so it gets its own compiled code. The
 				// UnityEngine.Object invokers elsewhere in this class cannot stand in for it, so
 				// this instantiation has to be spelled out separately for an ahead-of-time build.
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -733,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -775,7 +775,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
@@ -817,7 +817,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			{
 				UnityEngine.Object unityEngine_Object_0 = default(UnityEngine.Object);
-				bool unityEngine_Object = (bool)unityEngine_Object_0;
+				bool b = unityEngine_Object_0;
 				StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 				invoker.Invoke(null, unityEngine_Object_0);
 				invoker.Invoke(null);
