@@ -30,10 +30,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			// not just the typed two-operand form.
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			// The operands are set again before the direct expression. The compiled call site is
-			// the same whatever they hold.
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			// The direct expression binds at compile time to UnityEngine.Object.op_Equality. This
 			// gives the compiler a concrete call site beside the invoker path. Only the call
 			// matters, not the result kept in test0.
@@ -53,8 +49,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			// Binds to UnityEngine.Object.op_Inequality. Comparing null with null is enough, since
 			// the values have no bearing on what gets compiled.
 			var test0 = (arg0 != arg1);
@@ -74,7 +68,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			// The cast selects the user-defined implicit operator to bool. Writing it as a cast
 			// gives a visible call site without needing a condition around it.
 			var test0 = (bool)arg0;
@@ -92,8 +85,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -105,8 +96,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -122,7 +111,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -134,8 +122,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -147,8 +133,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -164,7 +148,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -176,8 +159,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -189,8 +170,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -205,7 +184,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -217,8 +195,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -230,8 +206,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -246,7 +220,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -258,8 +231,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -271,8 +242,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -287,7 +256,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -299,8 +267,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -312,8 +278,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -328,7 +292,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -340,8 +303,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -353,8 +314,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -369,7 +328,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -381,8 +339,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -394,8 +350,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -410,7 +364,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -422,8 +375,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -435,8 +386,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -451,7 +400,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -463,8 +411,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -476,8 +422,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -491,7 +435,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -503,8 +446,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -516,8 +457,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -532,7 +471,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -544,8 +482,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -557,8 +493,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -573,7 +507,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -585,8 +518,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -598,8 +529,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -614,7 +543,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -626,8 +554,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -639,8 +565,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -655,7 +579,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -667,8 +590,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -680,8 +601,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -696,7 +615,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -708,8 +626,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -721,8 +637,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -737,7 +651,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -749,8 +662,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -762,8 +673,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -777,7 +686,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 
@@ -789,8 +697,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 == arg1);
 		}
 
@@ -802,8 +708,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
-			arg1 = default(UnityEngine.Object);
 			var test0 = (arg0 != arg1);
 		}
 
@@ -818,7 +722,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
-			arg0 = default(UnityEngine.Object);
 			var test0 = (bool)arg0;
 		}
 	}
