@@ -22,11 +22,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// This is typed as UnityEngine.Object rather than LookAtConstraint because the bool,
 			// == and != operators are declared on UnityEngine.Object and inherited. The derived
 			// type declares no operators of its own to reference.
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
+			UnityEngine.Object arg0 = null;
 			// This uses Unity's implicit bool conversion directly, so the operator is referenced
 			// from compiled code. For a null reference the result is false. The value of test is
 			// never read; only the operator call matters.
-			bool test = tryingToMakeTheBinaryExists;
+			bool test = arg0;
 
 			// Constructing the invoker forces StaticFunctionInvoker<UnityEngine.Object, bool> to
 			// be instantiated ahead of time, since an AOT build cannot create new generic
@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// This call passes the operand, so the argument-taking Invoke call shape is compiled
 			// for this instantiation.
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			// This is a second call shape on the same instantiation. Keep both lines so neither
 			// path is dropped from the build.
 			testInvoker.Invoke(null);
@@ -44,32 +44,32 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Animations_LookAtConstraint_op_Equality() {
 			// Two separate locals give the binary operator two operands of exactly the declared
 			// type, matching an (Object, Object) operator signature.
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
 			// Unity's overloaded equality treats two null references as equal, so test is true
 			// here. What matters is the reference to the == operator, not the result.
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			bool test = arg0 == arg1;
 
 			// The three type arguments mirror the operator: two Object operands and a bool result.
 			// Changing any of them gives a different generic instantiation and leaves this one
 			// uncovered.
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The argument order matches the operator's parameter order: left operand, then right.
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_LookAtConstraint_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
 			// Both operands are null, so != yields false here. As with ==, the call is what gets
 			// referenced.
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			bool test = arg0 != arg1;
 
 			// This is the same instantiation as in the equality stub above. The != operator still
 			// needs its own stub, because the operator method it references is a different one.
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -78,31 +78,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_ParentConstraint_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_ParentConstraint_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Animations_ParentConstraint_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -111,11 +111,11 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AssetBundle_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -124,22 +124,22 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AssetBundle_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AssetBundle_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -148,31 +148,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AssetBundleManifest_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AssetBundleManifest_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AssetBundleManifest_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -181,31 +181,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioSource_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioSource_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioSource_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -214,118 +214,118 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioLowPassFilter_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioLowPassFilter_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioLowPassFilter_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioHighPassFilter_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioHighPassFilter_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioHighPassFilter_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioReverbFilter_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioReverbFilter_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioReverbFilter_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioClip_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioClip_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioClip_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -334,31 +334,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioBehaviour_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioBehaviour_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioBehaviour_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -367,147 +367,147 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioListener_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioListener_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioListener_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioReverbZone_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioReverbZone_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioReverbZone_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioDistortionFilter_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioDistortionFilter_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioDistortionFilter_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioEchoFilter_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioEchoFilter_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioEchoFilter_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioChorusFilter_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioChorusFilter_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_AudioChorusFilter_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -517,31 +517,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WebCamTexture_op_Implicit() {
 			// A null local is used so that no real object is needed for the stub body to compile.
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WebCamTexture_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_WebCamTexture_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -550,32 +550,32 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixer_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixer_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
 			// Two nulls compare equal here too, so test is true.
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixer_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -585,31 +585,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		/// <summary>
@@ -618,31 +618,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Implicit() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			bool test = tryingToMakeTheBinaryExists;
+			UnityEngine.Object arg0 = null;
+			bool test = arg0;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists);
+			testInvoker.Invoke(null, arg0);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Equality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists == tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 == arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Inequality() {
-			UnityEngine.Object tryingToMakeTheBinaryExists = null;
-			UnityEngine.Object tryingToMakeTheBinaryExists1 = null;
-			bool test = tryingToMakeTheBinaryExists != tryingToMakeTheBinaryExists1;
+			UnityEngine.Object arg0 = null;
+			UnityEngine.Object arg1 = null;
+			bool test = arg0 != arg1;
 
 			var testInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			testInvoker.Invoke(null, tryingToMakeTheBinaryExists, tryingToMakeTheBinaryExists1);
+			testInvoker.Invoke(null, arg0, arg1);
 			testInvoker.Invoke(null);
 		}
 	}
